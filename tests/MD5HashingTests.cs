@@ -1,0 +1,17 @@
+using System.Text;
+using Pellerio;
+using Xunit;
+
+namespace QEFM.Tests
+{
+    public class MD5HashingTests
+    {
+        [Fact]
+        public void HashStringGivesLowercaseHexOfUtf8ByDefault()
+        {
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", MD5Hashing.HashString("abc"));
+            Assert.Equal("d41d8cd98f00b204e9800998ecf8427e", MD5Hashing.HashString(""));
+            Assert.Equal("ce1473cf80c6b3fda8e3dfc006adc315", MD5Hashing.HashString(Encoding.Unicode, "abc"));
+        }
+    }
+}
