@@ -14,8 +14,8 @@ namespace Pellerio
     }
 
     /// <summary>
-    /// One shared MD5 instance serves every call, so concurrent calls from several threads share
-    /// its state.
+    /// One shared MD5 instance serves every call; each call locks it, so concurrent calls from
+    /// several threads take turns with its state.
     /// </summary>
     static MD5 md5 = MD5.Create();
 
@@ -27,7 +27,9 @@ namespace Pellerio
 
     public static string HashString(Encoding encode, string sourceString)
     {
-      byte[] md5Bytes = md5.ComputeHash(encode.GetBytes(sourceString));
+      byte[] md5Bytes;
+      lock (md5)
+        md5Bytes = md5.ComputeHash(encode.GetBytes(sourceString));
       StringBuilder strBuilder = new StringBuilder();
       for (int i = 0; i < md5Bytes.Length; i++)
         strBuilder.Append(md5Bytes[i].ToString("x2"));
