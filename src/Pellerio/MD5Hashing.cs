@@ -27,9 +27,10 @@ namespace Pellerio
 
     public static string HashString(Encoding encode, string sourceString)
     {
+      byte[] sourceBytes = encode.GetBytes(sourceString);
       byte[] md5Bytes;
       lock (md5)
-        md5Bytes = md5.ComputeHash(encode.GetBytes(sourceString));
+        md5Bytes = md5.ComputeHash(sourceBytes);
       StringBuilder strBuilder = new StringBuilder();
       for (int i = 0; i < md5Bytes.Length; i++)
         strBuilder.Append(md5Bytes[i].ToString("x2"));
